@@ -1,0 +1,6 @@
+/// <summary>
+/// Base of every interface element contract.
+/// </summary>
+public interface INguiObject
+{
+}
