@@ -7,14 +7,16 @@ using Xunit;
 /// </summary>
 public class ContractTests
 {
-	static bool CanRead(Type type, string name)
+	static bool IsReadOnly(Type type, string name)
 	{
-		return type.GetProperty(name).CanRead;
+		var property = type.GetProperty(name);
+		return property.CanRead && !property.CanWrite;
 	}
 
-	static bool CanWrite(Type type, string name)
+	static bool IsWriteOnly(Type type, string name)
 	{
-		return type.GetProperty(name).CanWrite;
+		var property = type.GetProperty(name);
+		return property.CanWrite && !property.CanRead;
 	}
 
 	[Fact]
@@ -27,7 +29,7 @@ public class ContractTests
 		Assert.True(typeof(INguiRect).IsAssignableFrom(typeof(INguiWidget)));
 		foreach (var name in new[] { "LeftAchorAbsolute", "RigthAchorAbsolute", "TopAchorAbsolute", "BottomAchorAbsolute" })
 		{
-			Assert.True(CanRead(typeof(INguiRect), name) && !CanWrite(typeof(INguiRect), name), name);
+			Assert.True(IsReadOnly(typeof(INguiRect), name), name);
 		}
 	}
 
@@ -37,16 +39,16 @@ public class ContractTests
 		Assert.True(typeof(INguiWidgetContainer).IsAssignableFrom(typeof(INguiTable)));
 		Assert.True(typeof(INguiWidgetContainer).IsAssignableFrom(typeof(INguiToggle)));
 		Assert.True(typeof(INguiWidgetContainer).IsAssignableFrom(typeof(INguiProgressBar)));
-		Assert.True(CanWrite(typeof(INguiScrollView), "NguiMovement") && !CanRead(typeof(INguiScrollView), "NguiMovement"));
-		Assert.True(CanWrite(typeof(INguiTable), "repositionNow") && !CanRead(typeof(INguiTable), "repositionNow"));
+		Assert.True(IsWriteOnly(typeof(INguiScrollView), "NguiMovement"));
+		Assert.True(IsWriteOnly(typeof(INguiTable), "repositionNow"));
 	}
 
 	[Fact]
 	public void PositionTweenHasReadOnlyEndpoints()
 	{
 		Assert.True(typeof(INguiTweener).IsAssignableFrom(typeof(INguiTweenPosition)));
-		Assert.True(CanRead(typeof(INguiTweenPosition), "From") && !CanWrite(typeof(INguiTweenPosition), "From"));
-		Assert.True(CanRead(typeof(INguiTweenPosition), "To") && !CanWrite(typeof(INguiTweenPosition), "To"));
+		Assert.True(IsReadOnly(typeof(INguiTweenPosition), "From"));
+		Assert.True(IsReadOnly(typeof(INguiTweenPosition), "To"));
 	}
 
 	[Fact]
